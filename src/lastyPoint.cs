@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class lastyPoint : MonoBehaviour {
+	public static bool now;
+	public static Vector3 lastpoint;
+
+	void OnTriggerEnter(Collider other){
+		if(other.gameObject.tag == "Player"){
+			lastpoint = transform.position;
+			now = true;
+		}
+	}
+}
