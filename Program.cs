@@ -9,7 +9,7 @@ void Send(object script, string message, params object[] args){
 var car = new GameObject("main_car_1(Clone)") { tag = "Player" };
 var carCollider = new Collider { gameObject = car };
 var terrain = new checkpoint();
-var point = new lastyPoint();
+var point = new lastPoint();
 point.transform.position = new Vector3(5, 2, 3);
 Send(terrain, "Start");
 Send(terrain, "OnTriggerEnter", carCollider);

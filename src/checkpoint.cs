@@ -16,10 +16,10 @@ public class checkpoint : MonoBehaviour {
 	
 	}
 	void OnTriggerEnter(Collider other){
-		// Only moves the car once lastyPoint.now is set; x is kept and y, z come from
-		// lastyPoint.lastpoint.
-		if (other.gameObject.tag == "Player" && lastyPoint.now == true){
-		car.transform.position = new Vector3 (car.transform.position.x,lastyPoint.lastpoint.y,lastyPoint.lastpoint.z);
+		// Only moves the car once lastPoint.now is set; x is kept and y, z come from
+		// lastPoint.lastpoint.
+		if (other.gameObject.tag == "Player" && lastPoint.now == true){
+		car.transform.position = new Vector3 (car.transform.position.x,lastPoint.lastpoint.y,lastPoint.lastpoint.z);
 		Debug.Log("terrain reset the car");
 		}
 	}

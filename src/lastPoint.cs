@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class lastyPoint : MonoBehaviour {
+public class lastPoint : MonoBehaviour {
 	public static bool now;
 	public static Vector3 lastpoint;
 
