@@ -16,9 +16,9 @@ public class checkpoint : MonoBehaviour {
 	
 	}
 	void OnTriggerEnter(Collider other){
-		// Only moves the car once lastPoint.now is set; x is kept and y, z come from
+		// Only moves the car once lastPoint.passed is set; x is kept and y, z come from
 		// lastPoint.lastpoint.
-		if (other.gameObject.tag == "Player" && lastPoint.now == true){
+		if (other.gameObject.tag == "Player" && lastPoint.passed == true){
 		car.transform.position = new Vector3 (car.transform.position.x,lastPoint.lastpoint.y,lastPoint.lastpoint.z);
 		Debug.Log("terrain reset the car");
 		}

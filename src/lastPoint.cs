@@ -1,13 +1,13 @@
 using UnityEngine;
 
 public class lastPoint : MonoBehaviour {
-	public static bool now;
+	public static bool passed;
 	public static Vector3 lastpoint;
 
 	void OnTriggerEnter(Collider other){
 		if(other.gameObject.tag == "Player"){
 			lastpoint = transform.position;
-			now = true;
+			passed = true;
 		}
 	}
 }
